@@ -1,0 +1,21 @@
+namespace ZalveNia.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers;
+
+/// <summary>
+/// Plain settable row with no validation on any property.
+/// </summary>
+public class SortMarkViewItem
+{
+	public string CurrentMark { get; set; }
+	public string NewMark { get; set; }
+	public string SortMarkId { get; set; }
+	public string LastSortMarkId { get; set; }
+	public string CalculatedSortMarkId { get; set; }
+	public string LastCalculatedSortMarkId { get; set; }
+
+	public override string ToString()
+	{
+		// Null properties print as empty text, and the calculated ids appear under the "Calculated
+		// Index" labels.
+		return $"CurrentMark : {CurrentMark}, New Mark : {NewMark}, Sort Mark Id : {SortMarkId}, Last Sort Mark Id : {LastSortMarkId}, Calculated Index : {CalculatedSortMarkId}, Last Calculated Index : {LastCalculatedSortMarkId}";
+	}
+}

@@ -1,0 +1,84 @@
+using Autodesk.Revit.DB;
+
+namespace ZalveNia.Revit.Extentions.Forms
+{
+    /// <summary>
+    /// Mutable snapshot of one placed element. Every property can be reassigned after construction,
+    /// and no value is validated.
+    /// </summary>
+    public class SelectedElementsInfo
+    {
+        private ElementId _id;
+        private XYZ _insertionPoint;
+        private Element _host;
+
+        private XYZ _facingOrientation;
+
+        private XYZ _handOrientation;
+
+        private double _rotation;
+
+
+        public XYZ HandOrientation
+        {
+            get { return _handOrientation; }
+            set { _handOrientation = value; }
+        }
+
+        public XYZ FacingOrientation
+        {
+            get { return _facingOrientation; }
+            set { _facingOrientation = value; }
+        }
+
+        public double Rotation
+        {
+            get { return _rotation; }
+            set { _rotation = value; }
+        }
+
+
+
+        public Element Host
+        {
+            get { return _host; }
+            set { _host = value; }
+        }
+
+        /// <summary>
+        /// Leaves both orientations null and Rotation at 0, so callers cannot tell an unset
+        /// rotation from a real zero angle.
+        /// </summary>
+        public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host)
+        {
+            _id = id;
+            _insertionPoint = insertionPoint;
+            _host = host;
+        }
+
+        /// <summary>
+        /// Stores the vectors as given, with no normalisation or null checks.
+        /// </summary>
+        public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host, XYZ facing, double rotation, XYZ handOrientation)
+        {
+            _id = id;
+            _insertionPoint = insertionPoint;
+            _host = host;
+            _facingOrientation = facing;
+            _rotation = rotation;
+            _handOrientation = handOrientation;
+        }
+
+        public XYZ InsertionPoint
+        {
+            get { return _insertionPoint; }
+            set { _insertionPoint = value; }
+        }
+
+        public ElementId Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+    }
+}
