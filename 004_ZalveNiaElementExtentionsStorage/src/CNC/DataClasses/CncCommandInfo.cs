@@ -40,7 +40,7 @@ namespace ZalveNia.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 command = value;
-                
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Command)));
             }
         }
         public string CommandCode
@@ -49,7 +49,7 @@ namespace ZalveNia.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 commandCode = value;
-                
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandCode)));
             }
         }
 
@@ -59,7 +59,7 @@ namespace ZalveNia.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 dimensionFromStartEnd = value;
-                
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(DimensionFromStartEnd)));
             }
         }
         public double CommandTolerance
@@ -68,7 +68,7 @@ namespace ZalveNia.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 commandTolerance = value;
-               
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandTolerance)));
             }
         }
 
@@ -78,7 +78,7 @@ namespace ZalveNia.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 commandLength= value;
-               
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandLength)));
             }
         }
 
