@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Xunit;
@@ -56,9 +57,10 @@ public class RecursiveFilterTests
     }
 
     [Fact]
-    public void LevelsWithoutRulesOrWithNullFiltersPassEveryElement()
+    public void LevelsWithoutRulesKeepTheirSubLevelsAndARuleThatFailsIsNotDropped()
     {
         Assert.Equal(new[] { 0, 1, 2, 3 }, Passing(new RecursiveFilterSetModel { BooleanOperation = BooleanOperation.Or }));
-        Assert.Equal(new[] { 0, 1, 2, 3 }, Passing(new RecursiveFilterSetModel { Filters = null, RecursiveSets = [new() { Filters = [Rule("Mark", "A")] }] }));
+        Assert.Equal(new[] { 1, 3 }, Passing(new RecursiveFilterSetModel { Filters = null, RecursiveSets = [new() { Filters = [Rule("Mark", "A")] }] }));
+        Assert.ThrowsAny<Exception>(() => Passing(new RecursiveFilterSetModel { Filters = [Rule("Mark", "A"), null] }));
     }
 }

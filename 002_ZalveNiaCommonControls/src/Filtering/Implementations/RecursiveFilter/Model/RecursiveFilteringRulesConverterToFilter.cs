@@ -18,7 +18,7 @@ public static class RecursiveFilteringRulesConverterToFilter<TElement, TParamete
         try
         {
             filterComposition = new CompositionElementFilterFactory<TElement>().Construct(model.BooleanOperation);
-            foreach (var filter in model.Filters)
+            foreach (var filter in model.Filters ?? [])
             {
                 var parameterValueFilter = PersitedFilterWithBooleanOperationManager<TElement, TParameter>
                     .ConvertToParameterValueFilter(availableFilters, filter);
@@ -34,8 +34,7 @@ public static class RecursiveFilteringRulesConverterToFilter<TElement, TParamete
             {
                 foreach (var recursiveSubSet in model.RecursiveSets)
                 {
-                    // A failure inside a sub-level is caught by that nested call, so only that
-                    // branch becomes an EmptyFilter and the parent keeps its other filters.
+                    // A failure inside a sub-level reaches the caller through this level.
                     var subFilterComposition = ConstructRecursiveFilter(recursiveSubSet, availableFilters, filterComposition);
                     filterComposition.Filters.Add(subFilterComposition);
                 }
@@ -44,9 +43,8 @@ public static class RecursiveFilteringRulesConverterToFilter<TElement, TParamete
         }
         catch (Exception)
         {
-            // Any exception, including a null Filters list, yields a filter that applies no
-            // restriction.
-            return new EmptyFilter<TElement>();
+            // A level that cannot be converted must not become a filter that lets every element pass.
+            throw;
         }
     }
 }
