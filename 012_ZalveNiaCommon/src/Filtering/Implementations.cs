@@ -13,14 +13,6 @@ namespace ZalveNia.Common.Filtering.Implementations
         Or
     }
 
-    /// <summary>
-    /// Applies no restriction: every element passes.
-    /// </summary>
-    public class EmptyFilter<TElement> : IFilter<TElement>
-    {
-        public bool Passes(TElement element) => true;
-    }
-
     public class CompositionElementFilterFactory<TElement>
     {
         /// <summary>
