@@ -1,4 +1,3 @@
-using ZalveNia.Revit.ExcelReader.Utils;
 using ZalveNia.Revit.ExcelReader.ViewModel.Command;
 
 namespace ZalveNia.Revit.ExcelReader.Utils
