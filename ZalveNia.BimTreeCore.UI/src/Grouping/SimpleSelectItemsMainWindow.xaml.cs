@@ -42,10 +42,10 @@ namespace ZalveNia.BimTreeCore.UI.Grouping
             vm.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
             // Throws unless the window was opened with ShowDialog.
-            DialogResult = b;
+            DialogResult = result;
             ((ViewModelBase) DataContext).Close -= CloseView;
             Close();
         }

@@ -41,10 +41,10 @@ namespace ZalveNia.BimTreeCore.UI.ParametersSelection
             vm.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
             // Throws unless opened with ShowDialog.
-            DialogResult = b;
+            DialogResult = result;
             ((ViewModelBase) DataContext).Close -= CloseView;
             Close();
         }

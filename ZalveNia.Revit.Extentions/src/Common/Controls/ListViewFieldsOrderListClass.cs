@@ -38,11 +38,11 @@ namespace ZalveNia.Revit.Extentions.Common.Controls
 
     public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
     {
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+        public int Compare(ListViewFieldsOrderListClass row1, ListViewFieldsOrderListClass row2)
         {
             // Sorts rows by ascending defaultIndex to restore the default order; both rows must be
             // non-null.
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return row1.defaultIndex.CompareTo(row2.defaultIndex);
         }
     }
 }
